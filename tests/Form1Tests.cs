@@ -1,0 +1,102 @@
+using System;
+using System.Diagnostics;
+using System.Threading;
+using System.Windows.Forms;
+using pac_i8088W_Dotnet;
+using Xunit;
+
+namespace pac_i8088W_Dotnet.Tests
+{
+	// Drives a real, shown Form1 through its controls, with the module's stand-in behind it.
+	public class Form1Tests : IDisposable
+	{
+		readonly Form1 form = new Form1();
+
+		public Form1Tests()
+		{
+			form.Show();
+		}
+
+		public void Dispose()
+		{
+			form.Dispose();
+		}
+
+		Control Find(string name)
+		{
+			return form.Controls[name];
+		}
+
+		void Click(string name)
+		{
+			((Button)Find(name)).PerformClick();
+		}
+
+		void Choose(string name, int index)
+		{
+			((ComboBox)Find(name)).SelectedIndex = index;
+		}
+
+		void Type(string name, string text)
+		{
+			Find(name).Text = text;
+		}
+
+		// Pumps messages until the control shows the text, for at most five seconds.
+		bool WaitFor(string name, string text)
+		{
+			Stopwatch watch = Stopwatch.StartNew();
+			while (Find(name).Text != text && watch.ElapsedMilliseconds < 5000)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+			return Find(name).Text == text;
+		}
+
+		[Fact]
+		public void ChoosingASlotShowsTheModuleVersionsOrPlaceholders()
+		{
+			Choose("cboSlotIndex", 0);
+			Assert.Equal("0100", Find("txtLibVer").Text);
+			Assert.Equal("2026-12-14", Find("txtLibDate").Text);
+			Assert.Equal("0201", Find("txtFirmware").Text);
+
+			Choose("cboSlotIndex", 1);
+			Assert.Equal("-1", Find("txtLibVer").Text);
+			Assert.Equal("none", Find("txtLibDate").Text);
+			Assert.Equal("-1", Find("txtFirmware").Text);
+		}
+
+		[Fact]
+		public void SetHzDutyShowsTheRealFrequencyAndDuty()
+		{
+			Choose("cboSlotIndex", 0);
+			Type("txtHz1", "70000");
+			Type("txtDuty1", "33");
+			Click("button2");
+			Assert.Equal("69930", Find("txtHz1").Text);
+			Assert.Equal("32", Find("txtDuty1").Text);
+		}
+
+		[Fact]
+		public void HardwareTriggerKeepsWhatTheModuleHolds()
+		{
+			Choose("cboSlotIndex", 0);
+			Choose("cboTrigState4", 1);
+			Assert.Equal(1, ((ComboBox)Find("cboTrigState4")).SelectedIndex);
+
+			Choose("cboSlotIndex", 1);
+			Choose("cboTrigState5", 1);
+			Assert.Equal(0, ((ComboBox)Find("cboTrigState5")).SelectedIndex);
+		}
+
+		[Fact]
+		public void ExitClosesTheWindow()
+		{
+			Click("btnExit");
+			Application.DoEvents();
+			Assert.False(form.Visible);
+		}
+	}
+}

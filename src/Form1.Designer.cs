@@ -1148,6 +1148,7 @@ namespace pac_i8088W_Dotnet
             // 
             // timer1
             // 
+            this.timer1.Enabled = true;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // btnStart7

@@ -92,6 +92,32 @@ namespace pac_i8088W_Dotnet.Tests
 		}
 
 		[Fact]
+		public void StartAndStopShowInPWMStatus()
+		{
+			Choose("cboSlotIndex", 0);
+			Click("btnStart0");
+			Assert.True(WaitFor("pwm0", "ON"));
+			Click("btnStop0");
+			Assert.True(WaitFor("pwm0", "OFF"));
+		}
+
+		[Fact]
+		public void ABurstStopsByItselfWhileAContinuousChannelRunsOn()
+		{
+			Choose("cboSlotIndex", 0);
+			Choose("cboMode2", 0);
+			Type("txtCnt2", "500");
+			Click("button14");
+			Choose("cboMode3", 1);
+			Click("btnStart2");
+			Click("btnStart3");
+			Assert.True(WaitFor("pwm2", "ON"));
+			Assert.True(WaitFor("pwm2", "OFF"));
+			Assert.Equal("ON", Find("pwm3").Text);
+			Click("btnStop3");
+		}
+
+		[Fact]
 		public void ExitClosesTheWindow()
 		{
 			Click("btnExit");

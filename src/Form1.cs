@@ -137,6 +137,7 @@ namespace pac_i8088W_Dotnet
 			int active = 0;
 			int[] state = new int[8];
 			Label[] lbpwm = {pwm0, pwm1, pwm2, pwm3,pwm4,pwm5,pwm6,pwm7};
+			Label[] lbDI = {lbDI0, lbDI1, lbDI2, lbDI3, lbDI4, lbDI5, lbDI6, lbDI7};
 			int di = 0;
 			int[] din = new int[8];
 
@@ -150,6 +151,11 @@ namespace pac_i8088W_Dotnet
 						lbpwm[i].Text = "ON";
 					} else {
 						lbpwm[i].Text = "OFF";
+					}
+					if(din[i] == 1) {
+						lbDI[i].Text = "ON";
+					} else {
+						lbDI[i].Text = "OFF";
 					}
 				}
 			}

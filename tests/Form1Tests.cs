@@ -106,7 +106,7 @@ namespace pac_i8088W_Dotnet.Tests
 		{
 			Choose("cboSlotIndex", 0);
 			Choose("cboMode2", 0);
-			Type("txtCnt2", "500");
+			Type("txtCnt2", "1000");
 			Click("button14");
 			Choose("cboMode3", 1);
 			Click("btnStart2");
@@ -115,6 +115,25 @@ namespace pac_i8088W_Dotnet.Tests
 			Assert.True(WaitFor("pwm2", "OFF"));
 			Assert.Equal("ON", Find("pwm3").Text);
 			Click("btnStop3");
+		}
+
+		[Fact]
+		public void DIStatusShowsTheInputsThatAreOn()
+		{
+			Environment.SetEnvironmentVariable("PAC8088W_DI", "5");
+			try
+			{
+				Choose("cboSlotIndex", 0);
+				Assert.True(WaitFor("lbDI0", "ON"));
+				for (int i = 1; i < 8; i++)
+				{
+					Assert.Equal(i == 2 ? "ON" : "OFF", Find("lbDI" + i).Text);
+				}
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PAC8088W_DI", null);
+			}
 		}
 
 		[Fact]

@@ -696,6 +696,7 @@ namespace pac_i8088W_Dotnet
             this.ckSync7.Size = new System.Drawing.Size(19, 19);
             this.ckSync7.TabIndex = 192;
             this.ckSync7.Tag = "7";
+            this.ckSync7.CheckedChanged += new System.EventHandler(this.SetSyncChannel);
             // 
             // ckSync6
             // 
@@ -705,6 +706,7 @@ namespace pac_i8088W_Dotnet
             this.ckSync6.Size = new System.Drawing.Size(19, 19);
             this.ckSync6.TabIndex = 191;
             this.ckSync6.Tag = "6";
+            this.ckSync6.CheckedChanged += new System.EventHandler(this.SetSyncChannel);
             // 
             // ckSync5
             // 
@@ -714,6 +716,7 @@ namespace pac_i8088W_Dotnet
             this.ckSync5.Size = new System.Drawing.Size(19, 19);
             this.ckSync5.TabIndex = 190;
             this.ckSync5.Tag = "5";
+            this.ckSync5.CheckedChanged += new System.EventHandler(this.SetSyncChannel);
             // 
             // ckSync4
             // 
@@ -723,6 +726,7 @@ namespace pac_i8088W_Dotnet
             this.ckSync4.Size = new System.Drawing.Size(19, 19);
             this.ckSync4.TabIndex = 189;
             this.ckSync4.Tag = "4";
+            this.ckSync4.CheckedChanged += new System.EventHandler(this.SetSyncChannel);
             // 
             // ckSync3
             // 
@@ -732,6 +736,7 @@ namespace pac_i8088W_Dotnet
             this.ckSync3.Size = new System.Drawing.Size(19, 19);
             this.ckSync3.TabIndex = 188;
             this.ckSync3.Tag = "3";
+            this.ckSync3.CheckedChanged += new System.EventHandler(this.SetSyncChannel);
             // 
             // ckSync2
             // 
@@ -741,6 +746,7 @@ namespace pac_i8088W_Dotnet
             this.ckSync2.Size = new System.Drawing.Size(19, 19);
             this.ckSync2.TabIndex = 187;
             this.ckSync2.Tag = "2";
+            this.ckSync2.CheckedChanged += new System.EventHandler(this.SetSyncChannel);
             // 
             // ckSync1
             // 
@@ -750,6 +756,7 @@ namespace pac_i8088W_Dotnet
             this.ckSync1.Size = new System.Drawing.Size(19, 19);
             this.ckSync1.TabIndex = 186;
             this.ckSync1.Tag = "1";
+            this.ckSync1.CheckedChanged += new System.EventHandler(this.SetSyncChannel);
             // 
             // label27
             // 
@@ -767,6 +774,7 @@ namespace pac_i8088W_Dotnet
             this.ckSync0.Size = new System.Drawing.Size(19, 19);
             this.ckSync0.TabIndex = 185;
             this.ckSync0.Tag = "0";
+            this.ckSync0.CheckedChanged += new System.EventHandler(this.SetSyncChannel);
             // 
             // btnSyncStop
             // 

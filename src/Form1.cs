@@ -119,6 +119,13 @@ namespace pac_i8088W_Dotnet
 			pac8088W.SetPWMCountMode(slotIndex, HzIndex, (byte)mode);			
 		}
 
+		private void SetSyncChannel(object sender, System.EventArgs e)
+		{
+			short HzIndex = short.Parse(((CheckBox)sender).Tag.ToString());
+			int enable = ((CheckBox)sender).Checked ? 1 : 0;
+			pac8088W.SetSyncChannel(slotIndex, HzIndex, enable);
+		}
+
 		private void SetBurstCount(object sender, System.EventArgs e)
 		{
 			short HzIndex;

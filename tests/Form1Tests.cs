@@ -137,6 +137,24 @@ namespace pac_i8088W_Dotnet.Tests
 		}
 
 		[Fact]
+		public void SyncStartAndStopActOnTheCheckedChannels()
+		{
+			Choose("cboSlotIndex", 0);
+			((CheckBox)Find("ckSync5")).Checked = true;
+			((CheckBox)Find("ckSync7")).Checked = true;
+			Click("btnSyncStart");
+			Assert.True(WaitFor("pwm5", "ON"));
+			Assert.True(WaitFor("pwm7", "ON"));
+			for (int i = 0; i < 8; i++)
+			{
+				Assert.Equal(i == 5 || i == 7 ? "ON" : "OFF", Find("pwm" + i).Text);
+			}
+			Click("btnSyncStop");
+			Assert.True(WaitFor("pwm5", "OFF"));
+			Assert.Equal("OFF", Find("pwm7").Text);
+		}
+
+		[Fact]
 		public void ExitClosesTheWindow()
 		{
 			Click("btnExit");

@@ -155,6 +155,16 @@ namespace pac8088WNet
 			return error;
 		}
 
+		public static int SetSyncChannel(int slot, short ch, int enable)
+		{
+			int error = Check(slot, ch);
+			if (error == NoError)
+			{
+				channels[slot, ch].Sync = enable != 0;
+			}
+			return error;
+		}
+
 		public static int Sync_Start(int slot)
 		{
 			return SyncRun(slot, true);

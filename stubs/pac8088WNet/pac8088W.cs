@@ -87,19 +87,15 @@ namespace pac8088WNet
 
 		public static int SetPWMDuty(int slot, short ch, uint hz, ushort duty)
 		{
-			int error = Check(slot, ch);
-			if (error != NoError)
-			{
-				return error;
-			}
 			if (hz == 0 || hz > ClockHz || duty > 100)
 			{
 				return ValueError;
 			}
-			Channel channel = channels[slot, ch];
-			channel.PeriodTicks = (ClockHz + hz / 2) / hz;
-			channel.HighTicks = (channel.PeriodTicks * duty + 50) / 100;
-			return NoError;
+			return OnChannel(slot, ch, channel =>
+			{
+				channel.PeriodTicks = (ClockHz + hz / 2) / hz;
+				channel.HighTicks = (channel.PeriodTicks * duty + 50) / 100;
+			});
 		}
 
 		public static int GetRealPWMDuty_Deci(int slot, short ch, ref uint hz, ref ushort duty)
@@ -117,52 +113,27 @@ namespace pac8088WNet
 
 		public static int SetPWMCountMode(int slot, short ch, byte mode)
 		{
-			int error = Check(slot, ch);
-			if (error == NoError)
-			{
-				channels[slot, ch].Mode = mode;
-			}
-			return error;
+			return OnChannel(slot, ch, channel => channel.Mode = mode);
 		}
 
 		public static int SetBurstCount(int slot, short ch, ushort count)
 		{
-			int error = Check(slot, ch);
-			if (error == NoError)
-			{
-				channels[slot, ch].BurstCount = count;
-			}
-			return error;
+			return OnChannel(slot, ch, channel => channel.BurstCount = count);
 		}
 
 		public static int PWM_Start(int slot, short ch)
 		{
-			int error = Check(slot, ch);
-			if (error == NoError)
-			{
-				Start(channels[slot, ch]);
-			}
-			return error;
+			return OnChannel(slot, ch, Start);
 		}
 
 		public static int PWM_Stop(int slot, short ch)
 		{
-			int error = Check(slot, ch);
-			if (error == NoError)
-			{
-				channels[slot, ch].Running = false;
-			}
-			return error;
+			return OnChannel(slot, ch, channel => channel.Running = false);
 		}
 
 		public static int SetSyncChannel(int slot, short ch, int enable)
 		{
-			int error = Check(slot, ch);
-			if (error == NoError)
-			{
-				channels[slot, ch].Sync = enable != 0;
-			}
-			return error;
+			return OnChannel(slot, ch, channel => channel.Sync = enable != 0);
 		}
 
 		public static int Sync_Start(int slot)
@@ -192,16 +163,11 @@ namespace pac8088WNet
 
 		public static int SetHardwareTrigChannel(int slot, short ch, int state)
 		{
-			int error = Check(slot, ch);
-			if (error == NoError && (state < 0 || state > 2))
+			if (state < 0 || state > 2)
 			{
-				error = ValueError;
+				return ValueError;
 			}
-			if (error == NoError)
-			{
-				channels[slot, ch].TrigState = state;
-			}
-			return error;
+			return OnChannel(slot, ch, channel => channel.TrigState = state);
 		}
 
 		public static int GetHardwareTrigChannel(int slot, short ch, ref int state)
@@ -240,6 +206,17 @@ namespace pac8088WNet
 				return SlotError;
 			}
 			return ch >= 0 && ch < Channels ? NoError : ChannelError;
+		}
+
+		// Makes the change where the slot holds an accepted module and the channel exists.
+		static int OnChannel(int slot, short ch, Action<Channel> change)
+		{
+			int error = Check(slot, ch);
+			if (error == NoError)
+			{
+				change(channels[slot, ch]);
+			}
+			return error;
 		}
 
 		static void Start(Channel channel)

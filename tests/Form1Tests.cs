@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Threading;
 using System.Windows.Forms;
-using pac_i8088W_Dotnet;
 using Xunit;
 
 namespace pac_i8088W_Dotnet.Tests
@@ -14,6 +13,8 @@ namespace pac_i8088W_Dotnet.Tests
 
 		public Form1Tests()
 		{
+			// Slot 0 alone holds a module.
+			Environment.SetEnvironmentVariable("PAC8088W_SLOTS", null);
 			form.Show();
 		}
 

@@ -103,12 +103,14 @@ namespace pac_i8088W_Dotnet
 			pwmHz = Convert.ToUInt32(txtHztemp[HzIndex].Text);
 			dutyCycle = Convert.ToUInt16(txtDutytemp[HzIndex].Text);
 			pac8088W.SetPWMDuty(slotIndex, HzIndex, pwmHz, dutyCycle);
-			// Get Real result
-			pac8088W.GetRealPWMDuty_Deci(slotIndex, HzIndex, ref pwmHz, ref dutyCycle);
-			// The read-back values are in tenths, so dividing by 10 shows whole hertz and percent;
-			// e.g. 10005 becomes 1000 and 505 becomes 50, and the fraction is dropped.
-			txtHztemp[HzIndex].Text = (pwmHz/10).ToString();
-			txtDutytemp[HzIndex].Text = (dutyCycle/10).ToString();
+			// Get Real result; where it fails, the boxes keep what was typed.
+			if(pac8088W.GetRealPWMDuty_Deci(slotIndex, HzIndex, ref pwmHz, ref dutyCycle) == 0)
+			{
+				// The read-back values are in tenths, so dividing by 10 shows whole hertz and percent;
+				// e.g. 10005 becomes 1000 and 505 becomes 50, and the fraction is dropped.
+				txtHztemp[HzIndex].Text = (pwmHz/10).ToString();
+				txtDutytemp[HzIndex].Text = (dutyCycle/10).ToString();
+			}
 		}
 		
 		private void SetCoutMode(object sender, System.EventArgs e)
@@ -148,22 +150,23 @@ namespace pac_i8088W_Dotnet
 			int di = 0;
 			int[] din = new int[8];
 
-			// A slot index of -1 means Init failed, so the module is not polled.
+			// A slot index of -1 means Init failed, so the module is not polled and every status
+			// shows OFF.
 			if(slotIndex != -1) {
 				pac8088W.GetDI(slotIndex, ref di, din);
 				pac8088W.GetPWMActiveState(slotIndex, ref active, state);		
-				// State 1 marks a running channel; every other value is shown as OFF.
-				for(int i = 0; i < 8; i ++) {
-					if(state[i] == 1) {
-						lbpwm[i].Text = "ON";
-					} else {
-						lbpwm[i].Text = "OFF";
-					}
-					if(din[i] == 1) {
-						lbDI[i].Text = "ON";
-					} else {
-						lbDI[i].Text = "OFF";
-					}
+			}
+			// State 1 marks a running channel; every other value is shown as OFF.
+			for(int i = 0; i < 8; i ++) {
+				if(state[i] == 1) {
+					lbpwm[i].Text = "ON";
+				} else {
+					lbpwm[i].Text = "OFF";
+				}
+				if(din[i] == 1) {
+					lbDI[i].Text = "ON";
+				} else {
+					lbDI[i].Text = "OFF";
 				}
 			}
 		}

@@ -78,6 +78,12 @@ namespace pac_i8088W_Dotnet.Tests
 			Click("button2");
 			Assert.Equal("69930", Find("txtHz1").Text);
 			Assert.Equal("32", Find("txtDuty1").Text);
+
+			// With no module there is nothing to read back, so the boxes keep what was typed.
+			Choose("cboSlotIndex", 1);
+			Click("button2");
+			Assert.Equal("69930", Find("txtHz1").Text);
+			Assert.Equal("32", Find("txtDuty1").Text);
 		}
 
 		[Fact]
@@ -97,6 +103,11 @@ namespace pac_i8088W_Dotnet.Tests
 		{
 			Choose("cboSlotIndex", 0);
 			Click("btnStart0");
+			Assert.True(WaitFor("pwm0", "ON"));
+			// A slot with no module shows no channel running.
+			Choose("cboSlotIndex", 1);
+			Assert.True(WaitFor("pwm0", "OFF"));
+			Choose("cboSlotIndex", 0);
 			Assert.True(WaitFor("pwm0", "ON"));
 			Click("btnStop0");
 			Assert.True(WaitFor("pwm0", "OFF"));
@@ -153,6 +164,51 @@ namespace pac_i8088W_Dotnet.Tests
 			Click("btnSyncStop");
 			Assert.True(WaitFor("pwm5", "OFF"));
 			Assert.Equal("OFF", Find("pwm7").Text);
+		}
+
+		// Starts the built program under mono, makes the frequency no number and clicks
+		// SetHzDuty: the handler is aborted with a message and the program goes on.
+		[Fact]
+		public void AFrequencyThatIsNoNumberLeavesTheProgramRunning()
+		{
+			form.Hide();
+			Application.DoEvents();
+			using (Process program = Process.Start("mono", "\"" + new Uri(typeof(Form1).Assembly.CodeBase).LocalPath + "\""))
+			{
+				try
+				{
+					string window = "";
+					Stopwatch watch = Stopwatch.StartNew();
+					while (window == "" && watch.ElapsedMilliseconds < 30000)
+					{
+						Thread.Sleep(200);
+						window = XDoTool("search --onlyvisible --name \"Demo for DotNet\"").Trim();
+					}
+					XDoTool("mousemove --window " + window + " 80 67 click 1 key End type x");
+					XDoTool("mousemove --window " + window + " 188 67 click 1");
+					Assert.False(program.WaitForExit(3000));
+				}
+				finally
+				{
+					if (!program.HasExited)
+					{
+						program.Kill();
+					}
+				}
+			}
+		}
+
+		static string XDoTool(string arguments)
+		{
+			ProcessStartInfo start = new ProcessStartInfo("xdotool", arguments);
+			start.UseShellExecute = false;
+			start.RedirectStandardOutput = true;
+			using (Process tool = Process.Start(start))
+			{
+				string output = tool.StandardOutput.ReadToEnd();
+				tool.WaitForExit();
+				return output;
+			}
 		}
 
 		[Fact]

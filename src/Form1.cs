@@ -80,15 +80,15 @@ namespace pac_i8088W_Dotnet
 		    ComboBox[] HardwareTrigger = {cboTrigState0,cboTrigState1,cboTrigState2,cboTrigState3,cboTrigState4,cboTrigState5,cboTrigState6,cboTrigState7};
 		    // The combo's Tag holds its channel number 0 to 7, which picks the matching box in the
 		    // array and the channel sent to the module.
-		    short HzIndex = short.Parse(((ComboBox)sender).Tag.ToString());
-			int trigState = HardwareTrigger[HzIndex].SelectedIndex;
+		    short channel = short.Parse(((ComboBox)sender).Tag.ToString());
+			int trigState = HardwareTrigger[channel].SelectedIndex;
 
-			pac8088W.SetHardwareTrigChannel(slotIndex, HzIndex, trigState);				
+			pac8088W.SetHardwareTrigChannel(slotIndex, channel, trigState);				
 			// After the write, the state is read back from the module so the combo shows what the
 			// channel actually holds.
 			trigState = 0;
-			pac8088W.GetHardwareTrigChannel(slotIndex, HzIndex, ref trigState);
-			HardwareTrigger[HzIndex].SelectedIndex = trigState;
+			pac8088W.GetHardwareTrigChannel(slotIndex, channel, ref trigState);
+			HardwareTrigger[channel].SelectedIndex = trigState;
 		}
 		
 		private void SetPWMDuty(object sender, System.EventArgs e)
@@ -97,48 +97,48 @@ namespace pac_i8088W_Dotnet
 			ushort dutyCycle = 0;
 			TextBox[] txtHztemp = {txtHz0, txtHz1, txtHz2, txtHz3, txtHz4, txtHz5, txtHz6, txtHz7};
 			TextBox[] txtDutytemp = {txtDuty0, txtDuty1, txtDuty2, txtDuty3, txtDuty4, txtDuty5, txtDuty6, txtDuty7};
-			short HzIndex = short.Parse(((Button)sender).Tag.ToString());
+			short channel = short.Parse(((Button)sender).Tag.ToString());
 			// Convert throws on empty or non-numeric text, so a bad entry aborts the handler
 			// before anything reaches the module.
-			pwmHz = Convert.ToUInt32(txtHztemp[HzIndex].Text);
-			dutyCycle = Convert.ToUInt16(txtDutytemp[HzIndex].Text);
-			pac8088W.SetPWMDuty(slotIndex, HzIndex, pwmHz, dutyCycle);
+			pwmHz = Convert.ToUInt32(txtHztemp[channel].Text);
+			dutyCycle = Convert.ToUInt16(txtDutytemp[channel].Text);
+			pac8088W.SetPWMDuty(slotIndex, channel, pwmHz, dutyCycle);
 			// Get Real result; where it fails, the boxes keep what was typed.
-			if(pac8088W.GetRealPWMDuty_Deci(slotIndex, HzIndex, ref pwmHz, ref dutyCycle) == 0)
+			if(pac8088W.GetRealPWMDuty_Deci(slotIndex, channel, ref pwmHz, ref dutyCycle) == 0)
 			{
 				// The read-back values are in tenths, so dividing by 10 shows whole hertz and percent;
 				// e.g. 10005 becomes 1000 and 505 becomes 50, and the fraction is dropped.
-				txtHztemp[HzIndex].Text = (pwmHz/10).ToString();
-				txtDutytemp[HzIndex].Text = (dutyCycle/10).ToString();
+				txtHztemp[channel].Text = (pwmHz/10).ToString();
+				txtDutytemp[channel].Text = (dutyCycle/10).ToString();
 			}
 		}
 		
 		private void SetCoutMode(object sender, System.EventArgs e)
 		{
 		    ComboBox[] cboMode = {cboMode0, cboMode1, cboMode2, cboMode3, cboMode4, cboMode5, cboMode6,cboMode7};
-		    short HzIndex = short.Parse(((ComboBox)sender).Tag.ToString());
-			int mode = cboMode[HzIndex].SelectedIndex;
-			pac8088W.SetPWMCountMode(slotIndex, HzIndex, (byte)mode);			
+		    short channel = short.Parse(((ComboBox)sender).Tag.ToString());
+			int mode = cboMode[channel].SelectedIndex;
+			pac8088W.SetPWMCountMode(slotIndex, channel, (byte)mode);			
 		}
 
 		private void SetSyncChannel(object sender, System.EventArgs e)
 		{
-			short HzIndex = short.Parse(((CheckBox)sender).Tag.ToString());
+			short channel = short.Parse(((CheckBox)sender).Tag.ToString());
 			int enable = ((CheckBox)sender).Checked ? 1 : 0;
-			pac8088W.SetSyncChannel(slotIndex, HzIndex, enable);
+			pac8088W.SetSyncChannel(slotIndex, channel, enable);
 		}
 
 		private void SetBurstCount(object sender, System.EventArgs e)
 		{
-			short HzIndex;
+			short channel;
 			ushort burstCount;
 			TextBox[] txttemp = {txtCnt0, txtCnt1, txtCnt2, txtCnt3, txtCnt4, txtCnt5, txtCnt6, txtCnt7};
 
-			HzIndex = short.Parse(((Button)sender).Tag.ToString());
+			channel = short.Parse(((Button)sender).Tag.ToString());
 			// Counts above 65535 or below 0 do not fit a ushort, so Convert throws and no count is
 			// sent.
-			burstCount = Convert.ToUInt16(txttemp[HzIndex].Text);
-			pac8088W.SetBurstCount(slotIndex, HzIndex, burstCount);		
+			burstCount = Convert.ToUInt16(txttemp[channel].Text);
+			pac8088W.SetBurstCount(slotIndex, channel, burstCount);		
 		}
 
 		private void timer1_Tick(object sender, System.EventArgs e)
@@ -173,13 +173,13 @@ namespace pac_i8088W_Dotnet
 
 		private void PWMStart(object sender, System.EventArgs e)
 		{
-			short HzIndex = short.Parse(((Button)sender).Tag.ToString());
-			pac8088W.PWM_Start(slotIndex, HzIndex);
+			short channel = short.Parse(((Button)sender).Tag.ToString());
+			pac8088W.PWM_Start(slotIndex, channel);
 		}
 		private void PWMStop(object sender, System.EventArgs e)
 		{
-			short HzIndex = short.Parse(((Button)sender).Tag.ToString());
-			pac8088W.PWM_Stop(slotIndex, HzIndex);
+			short channel = short.Parse(((Button)sender).Tag.ToString());
+			pac8088W.PWM_Stop(slotIndex, channel);
 		}
 	}
 }

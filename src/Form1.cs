@@ -132,12 +132,12 @@ namespace pac_i8088W_Dotnet
 		{
 			short channel;
 			ushort burstCount;
-			TextBox[] txttemp = {txtCnt0, txtCnt1, txtCnt2, txtCnt3, txtCnt4, txtCnt5, txtCnt6, txtCnt7};
+			TextBox[] txtCnt = {txtCnt0, txtCnt1, txtCnt2, txtCnt3, txtCnt4, txtCnt5, txtCnt6, txtCnt7};
 
 			channel = short.Parse(((Button)sender).Tag.ToString());
 			// Counts above 65535 or below 0 do not fit a ushort, so Convert throws and no count is
 			// sent.
-			burstCount = Convert.ToUInt16(txttemp[channel].Text);
+			burstCount = Convert.ToUInt16(txtCnt[channel].Text);
 			pac8088W.SetBurstCount(slotIndex, channel, burstCount);		
 		}
 

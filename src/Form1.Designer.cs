@@ -349,7 +349,7 @@ namespace pac_i8088W_Dotnet
             this.cboMode0.Size = new System.Drawing.Size(85, 19);
             this.cboMode0.TabIndex = 68;
             this.cboMode0.Tag = "0";
-            this.cboMode0.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+            this.cboMode0.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
             // 
             // label4
             // 
@@ -518,7 +518,7 @@ namespace pac_i8088W_Dotnet
             this.cboMode1.Size = new System.Drawing.Size(85, 19);
             this.cboMode1.TabIndex = 139;
             this.cboMode1.Tag = "1";
-            this.cboMode1.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+            this.cboMode1.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
             // 
             // cboMode2
             // 
@@ -530,7 +530,7 @@ namespace pac_i8088W_Dotnet
             this.cboMode2.Size = new System.Drawing.Size(85, 19);
             this.cboMode2.TabIndex = 140;
             this.cboMode2.Tag = "2";
-            this.cboMode2.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+            this.cboMode2.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
             // 
             // cboMode3
             // 
@@ -542,7 +542,7 @@ namespace pac_i8088W_Dotnet
             this.cboMode3.Size = new System.Drawing.Size(85, 19);
             this.cboMode3.TabIndex = 141;
             this.cboMode3.Tag = "3";
-            this.cboMode3.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+            this.cboMode3.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
             // 
             // cboMode4
             // 
@@ -554,7 +554,7 @@ namespace pac_i8088W_Dotnet
             this.cboMode4.Size = new System.Drawing.Size(85, 19);
             this.cboMode4.TabIndex = 142;
             this.cboMode4.Tag = "4";
-            this.cboMode4.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+            this.cboMode4.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
             // 
             // cboMode5
             // 
@@ -566,7 +566,7 @@ namespace pac_i8088W_Dotnet
             this.cboMode5.Size = new System.Drawing.Size(85, 19);
             this.cboMode5.TabIndex = 143;
             this.cboMode5.Tag = "5";
-            this.cboMode5.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+            this.cboMode5.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
             // 
             // cboMode6
             // 
@@ -578,7 +578,7 @@ namespace pac_i8088W_Dotnet
             this.cboMode6.Size = new System.Drawing.Size(85, 19);
             this.cboMode6.TabIndex = 144;
             this.cboMode6.Tag = "6";
-            this.cboMode6.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+            this.cboMode6.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
             // 
             // cboMode7
             // 
@@ -590,7 +590,7 @@ namespace pac_i8088W_Dotnet
             this.cboMode7.Size = new System.Drawing.Size(85, 19);
             this.cboMode7.TabIndex = 145;
             this.cboMode7.Tag = "7";
-            this.cboMode7.SelectedIndexChanged += new System.EventHandler(this.SetCoutMode);
+            this.cboMode7.SelectedIndexChanged += new System.EventHandler(this.SetCountMode);
             // 
             // label8
             // 

@@ -113,7 +113,7 @@ namespace pac_i8088W_Dotnet
 			}
 		}
 		
-		private void SetCoutMode(object sender, System.EventArgs e)
+		private void SetCountMode(object sender, System.EventArgs e)
 		{
 		    ComboBox[] cboMode = {cboMode0, cboMode1, cboMode2, cboMode3, cboMode4, cboMode5, cboMode6,cboMode7};
 		    short channel = short.Parse(((ComboBox)sender).Tag.ToString());

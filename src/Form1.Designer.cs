@@ -1549,7 +1549,6 @@ namespace pac_i8088W_Dotnet
             this.Text = "i-8080W Demo for DotNet Version";
             this.Load += new System.EventHandler(this.Form1_Load);
             this.ResumeLayout(false);
-#pragma warning restore 1591
         }
 
         #endregion
@@ -1681,3 +1680,4 @@ namespace pac_i8088W_Dotnet
         private System.Windows.Forms.Label pwm0;
     }
 }
+#pragma warning restore 1591
